@@ -1,6 +1,6 @@
 /*
  * Defines an abstract trigger behaviour with a nested synchronous subclass whose action, typed
- * over a transition and argument array, throws NotSupportedException whenever it is read.
+ * over a transition and argument array, is the one the behaviour was created with.
  */
 using System;
 using System.Runtime.CompilerServices;
@@ -11,12 +11,12 @@ public partial class StateMachine<TState, TTrigger>
 {
     internal abstract class InternalTriggerBehaviour : TriggerBehaviour
     {
-        public class Sync : InternalTriggerBehaviour
+        public class Sync(Action<Transition, object[]> internalAction) : InternalTriggerBehaviour
         {
             public Action<Transition, object[]> InternalAction
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                get { throw new NotSupportedException("Linked away"); }
+                get { return internalAction; }
             }
         }
     }

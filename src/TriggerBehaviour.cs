@@ -1,5 +1,5 @@
 /*
- * Declares the behaviour base, the transition, and the dynamic behaviour's selectors and results.
+ * Declares the behaviour base, the transition, and the dynamic behaviour's inputs and results.
  */
 using System;
 using System.Threading.Tasks;
